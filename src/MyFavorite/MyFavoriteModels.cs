@@ -1,5 +1,3 @@
-using GALREVAN.Framework.Models.MyFavorite;
-
 namespace GALREVAN.PersonalizationService.Models.MyFavorite
 {
     /// <summary>
